@@ -1,0 +1,6 @@
+using UnityEngine;
+
+namespace BeautifyEffect {
+	public delegate float OnBeforeFocusEvent (float currentFocusDistance);
+
+	}

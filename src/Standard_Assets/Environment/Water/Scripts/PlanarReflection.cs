@@ -1,0 +1,12 @@
+using UnityEngine;
+using UnityEngine.Rendering;
+
+namespace UnityStandardAssets.Water
+{
+    public enum WaterQuality
+    {
+        High = 2,
+        Medium = 1,
+        Low = 0
+    }
+}
